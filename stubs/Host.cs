@@ -26,7 +26,6 @@ namespace UnityEngine
         {
             objects.Clear();
             invokes.Clear();
-            keysDown.Clear();
             keysPressed.Clear();
             PlayerPrefs.ints.Clear();
             Time.realtimeSinceStartup = 0f;
