@@ -18,9 +18,9 @@ public class CameraPositions : MonoBehaviour
         CamSwitch = PlayerPrefs.GetInt("CamSwitch_Pref", 0);
         CamSwitch += 1;
 
-        // Wraps to 0 after the last entry, e.g. with 3 positions the order is 1, 2, 0. With an
-        // empty list the count is 0 and never matched, so the index keeps growing.
-        if (CamSwitch == transforms_CameraPosition.Count) { CamSwitch = 0; }
+        // Wraps to 0 after the last entry, e.g. with 3 positions the order is 1, 2, 0. An index
+        // stored by a scene with more positions also wraps to 0.
+        if (CamSwitch >= transforms_CameraPosition.Count) { CamSwitch = 0; }
 
         PlayerPrefs.SetInt("CamSwitch_Pref", CamSwitch);
 

@@ -61,6 +61,17 @@ public class CameraPositionsTests : SceneTest
     }
 
     [Fact]
+    public void IndexStoredByLongerList_WrapsToZero()
+    {
+        PlayerPrefs.SetInt("CamSwitch_Pref", 4);
+        CameraPositions cameraPositions = MakeCameraPositions();
+        cameraPositions.Next_Camera_Position();
+        cameraPositions.Next_Camera_Position();
+        Assert.Equal(1, ParentX(cameraPositions));
+        Assert.Equal(1, PlayerPrefs.GetInt("CamSwitch_Pref"));
+    }
+
+    [Fact]
     public void AfterReset_NextGoesToEntryOne()
     {
         CameraPositions cameraPositions = MakeCameraPositions();
