@@ -114,7 +114,7 @@ public class Fullscreen : MonoBehaviour
     // bug in Unity, Screen width&height not the right dimensions after changing from Fullscreen to WIndowed without settig to 800x600 -> 800x599
     private void GetWindowDimensions()
     {
-        // Saves only sizes at least 80 px narrower and 40 px shorter than the display, e.g. on
+        // Saves only sizes more than 80 px narrower and 40 px shorter than the display, e.g. on
         // 1920x1080 a 1850 px wide window is not saved.
         if (Screen.width < (Screen.currentResolution.width - 80))
         {
