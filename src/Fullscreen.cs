@@ -125,4 +125,4 @@ public class Fullscreen : MonoBehaviour
             }
         }
     } //void GetWindowDimensions() {
-} //class FullScreen : MonoBehaviour {
+} //class Fullscreen : MonoBehaviour {
